@@ -38,6 +38,7 @@ public class MainMenuButtons : MonoBehaviour
         MASHApplication.MainMenuDisplayCount++;
 	}
 public void ShowGameCompleteAd() {
+    AdInitializer.ShowGameCompleteAd();
 }
 
 public void StoreButtonPressed()
