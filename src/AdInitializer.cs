@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static class AdInitializer
 {
-	public static void ShowStartButtonPressAdd()
+	public static void ShowStartButtonPressAd()
 	{
 		Chartboost.Show("Start Button");
 	}

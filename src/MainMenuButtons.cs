@@ -56,7 +56,7 @@ public void ProductsPurchaseButtonPressed()
 
 	public void StartButtonPressed()
 	{
-	    AdInitializer.ShowStartButtonPressAdd();
+	    AdInitializer.ShowStartButtonPressAd();
 		MASHApplication.LoadLevel("LevelSelection");
 	}
 	
